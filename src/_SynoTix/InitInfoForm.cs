@@ -130,6 +130,9 @@ namespace _SynoTix
         }
         void InitInfoForm_FormClosing(object sender, FormClosingEventArgs e)
         {
+            // Mono's Application.Exit raises FormClosing again on this form, and has no guard
+            // against the re-entry as .NET's has.
+            if (e.CloseReason == CloseReason.ApplicationExitCall) return;
             if            (    !File.Exists(LicenseStorage.GetAccountInfoPath())            )                Application.Exit();            
         }
         void lnkWebsite_LinkClicked(object sender, LinkLabelLinkClickedEventArgs e) => System.Diagnostics.Process.Start(StringTable.GetText180());        
