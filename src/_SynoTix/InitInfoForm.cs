@@ -1,4 +1,5 @@
 using System;
+using System.Collections.Generic;
 using System.ComponentModel;
 using System.Drawing;
 using System.Windows.Forms;
@@ -96,7 +97,8 @@ namespace _SynoTix
                 {
                     // time is the online time as a Unix timestamp. It falls back to the local
                     // clock when the request fails.
-                    _collectionReference.AddAsync(new { key = licenseKey, email = email.Email, phone = email.Phone, name = email.Name, time = LicenseStorage.FetchOnlineTime().DateTimeToUnixTimestamp() }).Wait();
+                    // The key and email fields are named as the query above reads them.
+                    _collectionReference.AddAsync(new Dictionary<string, object> { { StringTable.GetText173(), licenseKey }, { StringTable.GetText174(), email.Email }, { "phone", email.Phone }, { "name", email.Name }, { "time", LicenseStorage.FetchOnlineTime().DateTimeToUnixTimestamp() } }).Wait();
                 }
             }
             catch (Exception)

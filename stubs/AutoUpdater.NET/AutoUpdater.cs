@@ -5,6 +5,7 @@
 using System;
 using System.Diagnostics;
 using System.Reflection;
+using System.Runtime.CompilerServices;
 using System.Threading;
 using System.Windows.Forms;
 using System.Xml;
@@ -51,17 +52,19 @@ namespace AutoUpdaterDotNET
 
         /// <summary>
         /// appCast is an http or file URL, or a file path; a relative one is taken from the
-        /// program's folder.
+        /// program's folder. The program is the entry assembly, else (under a test host) the caller.
         /// </summary>
+        [MethodImpl(MethodImplOptions.NoInlining)]
         public static void Start(string appCast)
         {
+            Version installed = (Assembly.GetEntryAssembly() ?? Assembly.GetCallingAssembly()).GetName().Version;
             if (Synchronous)
-                Check(appCast);
+                Check(appCast, installed);
             else
-                new Thread(() => Check(appCast)) { IsBackground = true }.Start();
+                new Thread(() => Check(appCast, installed)) { IsBackground = true }.Start();
         }
 
-        private static void Check(string appCast)
+        private static void Check(string appCast, Version installed)
         {
             try
             {
@@ -72,7 +75,7 @@ namespace AutoUpdaterDotNET
                 updateInfoArgs = new UpdateInfoEventArgs
                 {
                     CurrentVersion = currentVersion,
-                    IsUpdateAvailable = version > Assembly.GetEntryAssembly().GetName().Version
+                    IsUpdateAvailable = version > installed
                 };
                 DateTime? remindLater = PersistenceProvider?.GetRemindLater();
                 if (!updateInfoArgs.IsUpdateAvailable || version == PersistenceProvider?.GetSkippedVersion()

@@ -1,0 +1,44 @@
+using System.Text.RegularExpressions;
+using App.Licensing;
+using Security;
+using _SynoTix;
+using Xunit;
+
+namespace SynoTix.Tests
+{
+    public class HelperTests
+    {
+        [Fact]
+        public void FingerPrintIsEightGroupsOfUpperCaseHex()
+        {
+            string value = FingerPrint.Value();
+            Assert.Matches(new Regex(@"^[0-9A-F]{4}(?<s>[^0-9A-F]+)[0-9A-F]{4}(\k<s>[0-9A-F]{4}){6}$"), value);
+            Assert.Equal(value, FingerPrint.Value());
+        }
+
+        [Fact]
+        public void IsMD5GivesUpperCaseHexWithoutSeparators()
+        {
+            Assert.Equal("900150983CD24FB0D6963F7D28E17F72", ALDAVIACode.isMD5("abc"));
+        }
+
+        [Fact]
+        public void BoDauTakesOffVietnameseAccents()
+        {
+            Assert.Equal("TiengVietDuongPho", ALDAVIACode.boDau("TiếngViệtĐườngPhố"));
+        }
+
+        [Fact]
+        public void TextCodecDecodesWhatItEncodes()
+        {
+            string text = "Hello, World 123";
+            Assert.Equal(text, TextCodec.DecodeFromBinaryText(TextCodec.EncodeToBinaryHex(text), 0));
+        }
+
+        [Fact]
+        public void PingToAHostThatDoesNotResolveFails()
+        {
+            Assert.False(ALDAVIACode.IsPingHost("no-such-host.invalid"));
+        }
+    }
+}
