@@ -90,6 +90,7 @@ namespace _SynoTix
 
             }
             catch { }
+            finally { ping.Dispose(); }
             return result;
         }
         public static string isTitle
@@ -110,7 +111,7 @@ namespace _SynoTix
         {
             get
             {
-                return Assembly.GetExecutingAssembly().GetName().Version.ToString().Remove(3);
+                return Assembly.GetExecutingAssembly().GetName().Version.ToString(2);
             }
         }
         public static string isDescription

@@ -33,6 +33,8 @@ namespace SynoTix.Tests
         {
             string text = "Hello, World 123";
             Assert.Equal(text, TextCodec.DecodeFromBinaryText(TextCodec.EncodeToBinaryHex(text), 0));
+            // A character outside 7-bit ASCII becomes '?' and the rest keep their places.
+            Assert.Equal("Caf? cr?me ?", TextCodec.DecodeFromBinaryText(TextCodec.EncodeToBinaryHex("Café crème ő"), 0));
         }
 
         [Fact]

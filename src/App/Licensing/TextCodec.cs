@@ -11,9 +11,8 @@ namespace App.Licensing
 			string bits = StringTable.GetText2();
 			for (int i = 0; i < length; i++)
 			{
-				// Convert.ToByte throws OverflowException above U+00FF, and codes from 128 up give
-				// 8 bits, which PadLeft does not trim.
-				string text2 = Convert.ToString(Convert.ToByte(text[i]), 2);
+				// A septet holds codes 0 to 127 only, so any other character is encoded as '?'.
+				string text2 = Convert.ToString(Convert.ToByte(text[i] < 128 ? text[i] : '?'), 2);
 				text2 = text2.PadLeft(7, '0');
 				// Each septet is stored lowest bit first, so reversing each 8-bit group below
 				// packs later septets into the high bits of each byte.
