@@ -22,12 +22,12 @@ namespace Security
             return fingerPrint;
         }
 
-        private static string GetHash(string x)
+        private static string GetHash(string text)
         {
-            MD5CryptoServiceProvider mD5CryptoServiceProvider = new MD5CryptoServiceProvider();
+            MD5CryptoServiceProvider md5 = new MD5CryptoServiceProvider();
             // ASCII encoding turns any non-ASCII character into '?' before hashing.
-            byte[] bytes = new ASCIIEncoding().GetBytes(x);
-            return GetHash(mD5CryptoServiceProvider.ComputeHash(bytes));
+            byte[] bytes = new ASCIIEncoding().GetBytes(text);
+            return GetHash(md5.ComputeHash(bytes));
         }
 
         /// <summary>
@@ -41,23 +41,23 @@ namespace Security
             for (int i = 0; i < bytes.Length; i++)
             {
                 byte b = bytes[i];
-                int num = b & 0xF;
-                int num2 = (b >> 4) & 0xF;
-                if (num2 > 9)
+                int low = b & 0xF;
+                int high = (b >> 4) & 0xF;
+                if (high > 9)
                 {
-                    text += ((char)(num2 - 10 + 65)).ToString();
+                    text += ((char)(high - 10 + 65)).ToString();
                 }
                 else
                 {
-                    text += num2;
+                    text += high;
                 }
-                if (num > 9)
+                if (low > 9)
                 {
-                    text += ((char)(num - 10 + 65)).ToString();
+                    text += ((char)(low - 10 + 65)).ToString();
                 }
                 else
                 {
-                    text += num;
+                    text += low;
                 }
                 if (i + 1 != bytes.Length && (i + 1) % 2 == 0)
                 {
