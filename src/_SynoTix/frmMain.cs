@@ -123,7 +123,7 @@ namespace _SynoTix
             this.MainMenuStrip = this.menuMain;
             this.Name = "frmMain";
             this.StartPosition = FormStartPosition.CenterScreen;
-            this.Text = ALDAVIACode.isTitle + " " + ALDAVIACode.isVersion;
+            this.Text = ALDAVIACode.AssemblyTitle + " " + ALDAVIACode.AssemblyVersion;
             this.Load += new EventHandler(this.frmMain_Load);
             this.Shown += new EventHandler(this.frmMain_Shown);
             this.menuMain.ResumeLayout(false);

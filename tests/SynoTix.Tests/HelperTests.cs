@@ -17,9 +17,9 @@ namespace SynoTix.Tests
         }
 
         [Fact]
-        public void IsMD5GivesUpperCaseHexWithoutSeparators()
+        public void MD5HashGivesUpperCaseHexWithoutSeparators()
         {
-            Assert.Equal("900150983CD24FB0D6963F7D28E17F72", ALDAVIACode.isMD5("abc"));
+            Assert.Equal("900150983CD24FB0D6963F7D28E17F72", ALDAVIACode.MD5Hash("abc"));
         }
 
         [Fact]

@@ -4,8 +4,6 @@ using System.IO;
 using System.Text;
 using System.Text.RegularExpressions;
 using System.Security.Cryptography;
-using Microsoft.Win32;
-using System.Management;
 using System.Runtime.InteropServices; // For DllImport
 using System.Windows.Forms;
 using System.Reflection;
@@ -34,7 +32,7 @@ namespace _SynoTix
                 return DateTime.Now;
             }
         }
-        public static string isMD5(string str)
+        public static string MD5Hash(string str)
         {
             UTF8Encoding objUtf8 = new UTF8Encoding();
             byte[] encodedPassword = objUtf8.GetBytes(str);
@@ -46,18 +44,18 @@ namespace _SynoTix
         }
 
         /// <summary>
-        /// File times are in local time. getCreatFolder reads the startup directory, not the
+        /// File times are in local time. FolderCreationTime reads the startup directory, not the
         /// executable.
         /// </summary>
-        public static DateTime getCreatApp
+        public static DateTime AppCreationTime
         {
             get { return File.GetCreationTime(Application.ExecutablePath); }
         }
-        public static DateTime getCreatFolder
+        public static DateTime FolderCreationTime
         {
             get { return File.GetCreationTime(Application.StartupPath); }
         }
-        public static DateTime getUpDateApp
+        public static DateTime AppLastWriteTime
         {
             get { return File.GetLastWriteTime(Application.ExecutablePath); }
         }
@@ -69,15 +67,14 @@ namespace _SynoTix
         public static bool IsPingHost(string host)
         {
             var ping = new Ping();
-            bool result = false;
             // When part of host matches the pattern, that match, with three substrings removed, is
             // pinged instead. Otherwise host is pinged as given.
-            string v4Regex = System.Text.RegularExpressions.Regex.Match(host, StringTable.GetText153()).Value
+            string address = Regex.Match(host, StringTable.GetText153()).Value
                 .Replace(StringTable.GetText154(), StringTable.GetText2())
                 .Replace(StringTable.GetText155(), StringTable.GetText2())
                 .Replace(StringTable.GetText156(), StringTable.GetText2());
-            if (!v4Regex.Equals(StringTable.GetText2()))
-                host = v4Regex;
+            if (!address.Equals(StringTable.GetText2()))
+                host = address;
             try
             {
                 // The timeout is 3 seconds, 3000 ms. Any exception, such as an unknown host, gives
@@ -91,9 +88,9 @@ namespace _SynoTix
             }
             catch { }
             finally { ping.Dispose(); }
-            return result;
+            return false;
         }
-        public static string isTitle
+        public static string AssemblyTitle
         {
             get
             {
@@ -104,17 +101,17 @@ namespace _SynoTix
                     if (titleAttribute.Title != StringTable.GetText2())
                         return titleAttribute.Title;
                 }
-                return System.IO.Path.GetFileNameWithoutExtension(Assembly.GetExecutingAssembly().CodeBase);
+                return Path.GetFileNameWithoutExtension(Assembly.GetExecutingAssembly().CodeBase);
             }
         }
-        public static string isVersion
+        public static string AssemblyVersion
         {
             get
             {
                 return Assembly.GetExecutingAssembly().GetName().Version.ToString(2);
             }
         }
-        public static string isDescription
+        public static string AssemblyDescription
         {
             get
             {
@@ -126,7 +123,7 @@ namespace _SynoTix
                 return ((AssemblyDescriptionAttribute)attributes[0]).Description;
             }
         }
-        public static string isProduct
+        public static string AssemblyProduct
         {
             get
             {
@@ -138,7 +135,7 @@ namespace _SynoTix
                 return ((AssemblyProductAttribute)attributes[0]).Product;
             }
         }
-        public static string isCopyright
+        public static string AssemblyCopyright
         {
             get
             {
@@ -150,7 +147,7 @@ namespace _SynoTix
                 return ((AssemblyCopyrightAttribute)attributes[0]).Copyright;
             }
         }
-        public static string isCompany
+        public static string AssemblyCompany
         {
             get
             {
@@ -162,13 +159,14 @@ namespace _SynoTix
                 return ((AssemblyCompanyAttribute)attributes[0]).Company;
             }
         }
-        public static string PathDestop = Environment.GetFolderPath(Environment.SpecialFolder.DesktopDirectory);
+        public static string DesktopPath = Environment.GetFolderPath(Environment.SpecialFolder.DesktopDirectory);
 
         /// <summary>
-        /// dc[0] holds the replacement characters. Every character of dc[i] becomes dc[0][i-1], so
-        /// dc[0] needs at least dc.Length-1 characters.
+        /// accentGroups[0] holds the replacement characters. Every character of accentGroups[i]
+        /// becomes accentGroups[0][i-1], so accentGroups[0] needs at least accentGroups.Length-1
+        /// characters.
         /// </summary>
-        private static readonly string[] dc = {
+        private static readonly string[] accentGroups = {
             StringTable.GetText157(),
             StringTable.GetText158(),
             StringTable.GetText159(),
@@ -192,12 +190,12 @@ namespace _SynoTix
         /// </summary>
         public static string boDau(string str)
         {
-            for (int i = 1; i < dc.Length; i++)
+            for (int i = 1; i < accentGroups.Length; i++)
             {
-                for (int j = 0; j < dc[i].Length; j++)
-                    str = str.Replace(dc[i][j], dc[0][i - 1]);
+                for (int j = 0; j < accentGroups[i].Length; j++)
+                    str = str.Replace(accentGroups[i][j], accentGroups[0][i - 1]);
             }
-            return str.Replace(StringTable.GetText3(), StringTable.GetText5()).ToString();
+            return str.Replace(StringTable.GetText3(), StringTable.GetText5());
         }
     }
 
