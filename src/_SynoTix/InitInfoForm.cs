@@ -20,7 +20,7 @@ namespace _SynoTix
     /// <summary>
     /// First-run form. Closing it before the account-info file exists ends the application.
     /// </summary>
-    public class InitInfoForm : System.Windows.Forms.Form
+    public class InitInfoForm : Form
     {
         private IContainer components = null;
         private Label lbInfo;
@@ -73,7 +73,7 @@ namespace _SynoTix
                 }
             }
         }
-        void SendAccountInfo(AccountInitInfo email)
+        void SendAccountInfo(AccountInitInfo info)
         {
             try
             {
@@ -88,17 +88,17 @@ namespace _SynoTix
                 };
                 FirestoreDb firestoreDb = firestoreDbBuilder.Build();
 
-                CollectionReference _collectionReference = firestoreDb.Collection(StringTable.GetText172());
+                CollectionReference collection = firestoreDb.Collection(StringTable.GetText172());
                 // A record is added only when none has this key and email, so sending the form
                 // again adds no duplicate.
-                var query = _collectionReference.WhereEqualTo(StringTable.GetText173(), licenseKey).WhereEqualTo(StringTable.GetText174(), email.Email);
+                var query = collection.WhereEqualTo(StringTable.GetText173(), licenseKey).WhereEqualTo(StringTable.GetText174(), info.Email);
 
                 if (query.GetSnapshotAsync().Result.Count == 0)
                 {
                     // time is the online time as a Unix timestamp. It falls back to the local
                     // clock when the request fails.
                     // The key and email fields are named as the query above reads them.
-                    _collectionReference.AddAsync(new Dictionary<string, object> { { StringTable.GetText173(), licenseKey }, { StringTable.GetText174(), email.Email }, { "phone", email.Phone }, { "name", email.Name }, { "time", LicenseStorage.FetchOnlineTime().DateTimeToUnixTimestamp() } }).Wait();
+                    collection.AddAsync(new Dictionary<string, object> { { StringTable.GetText173(), licenseKey }, { StringTable.GetText174(), info.Email }, { "phone", info.Phone }, { "name", info.Name }, { "time", LicenseStorage.FetchOnlineTime().DateTimeToUnixTimestamp() } }).Wait();
                 }
             }
             catch (Exception)
@@ -111,7 +111,7 @@ namespace _SynoTix
             {
                 // The constructor throws on malformed input; the object is used only as a parse
                 // test.
-                MailAddress addr = new MailAddress(str);
+                new MailAddress(str);
                 return true;
             }
             catch
@@ -135,9 +135,10 @@ namespace _SynoTix
             // Mono's Application.Exit raises FormClosing again on this form, and has no guard
             // against the re-entry as .NET's has.
             if (e.CloseReason == CloseReason.ApplicationExitCall) return;
-            if            (    !File.Exists(LicenseStorage.GetAccountInfoPath())            )                Application.Exit();            
+            if (!File.Exists(LicenseStorage.GetAccountInfoPath()))
+                Application.Exit();
         }
-        void lnkWebsite_LinkClicked(object sender, LinkLabelLinkClickedEventArgs e) => System.Diagnostics.Process.Start(StringTable.GetText180());        
+        void lnkWebsite_LinkClicked(object sender, LinkLabelLinkClickedEventArgs e) => System.Diagnostics.Process.Start(StringTable.GetText180());
 
         protected override void Dispose(bool disposing)
         {

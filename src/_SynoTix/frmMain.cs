@@ -13,7 +13,7 @@ namespace _SynoTix
     /// Main window. Opens the first-run form while the account-info file is missing, and checks
     /// for updates once shown and on demand.
     /// </summary>
-    public class frmMain : System.Windows.Forms.Form
+    public class frmMain : Form
     {
         public static frmMain Instance;
 
