@@ -1,7 +1,8 @@
 using System;
+using System.IO;
 using System.Windows.Forms;
 using System.Windows.Threading;
-using _SynoTix;
+using AutoUpdaterDotNET;
 using App.Text;
 
 namespace _SynoTix.UpdateHelpers
@@ -21,9 +22,9 @@ namespace _SynoTix.UpdateHelpers
         {
             get
             {
-                if (AutoUpdaterDotNET.AutoUpdater.updateInfoArgs != null)
+                if (AutoUpdater.updateInfoArgs != null)
                 {
-                    return AutoUpdaterDotNET.AutoUpdater.updateInfoArgs.CurrentVersion;
+                    return AutoUpdater.updateInfoArgs.CurrentVersion;
                 }
                 return string.Empty;
             }
@@ -33,7 +34,7 @@ namespace _SynoTix.UpdateHelpers
         {
             get
             {
-                return AutoUpdaterDotNET.AutoUpdater.updateInfoArgs != null && AutoUpdaterDotNET.AutoUpdater.updateInfoArgs.IsUpdateAvailable;
+                return AutoUpdater.updateInfoArgs != null && AutoUpdater.updateInfoArgs.IsUpdateAvailable;
             }
         }
 
@@ -50,13 +51,13 @@ namespace _SynoTix.UpdateHelpers
             // never at once.
             if (!string.IsNullOrWhiteSpace(frmMain.UpdateLink))
             {
-                DispatcherTimer dispatcherTimer = (timer = new DispatcherTimer());
-                dispatcherTimer.Interval = interval;
-                dispatcherTimer.Tick += delegate
+                timer = new DispatcherTimer();
+                timer.Interval = interval;
+                timer.Tick += delegate
                 {
-                    AutoUpdaterDotNET.AutoUpdater.Start(frmMain.UpdateLink);
+                    AutoUpdater.Start(frmMain.UpdateLink);
                 };
-                dispatcherTimer.Start();
+                timer.Start();
             }
         }
 
@@ -64,9 +65,9 @@ namespace _SynoTix.UpdateHelpers
         {
             // Clear the skipped version and reminder so a release the user postponed is offered
             // again.
-            AutoUpdaterDotNET.AutoUpdater.PersistenceProvider.SetSkippedVersion(null);
-            AutoUpdaterDotNET.AutoUpdater.PersistenceProvider.SetRemindLater(null);
-            AutoUpdaterDotNET.AutoUpdater.SetTimer(DateTime.Now - TimeSpan.FromMinutes(1.0));
+            AutoUpdater.PersistenceProvider.SetSkippedVersion(null);
+            AutoUpdater.PersistenceProvider.SetRemindLater(null);
+            AutoUpdater.SetTimer(DateTime.Now - TimeSpan.FromMinutes(1.0));
             CheckForUpdate();
         }
 
@@ -74,27 +75,27 @@ namespace _SynoTix.UpdateHelpers
         {
             if (!string.IsNullOrWhiteSpace(frmMain.UpdateLink))
             {
-                AutoUpdaterDotNET.AutoUpdater.Start(frmMain.UpdateLink);
+                AutoUpdater.Start(frmMain.UpdateLink);
             }
         }
 
         public void InitUpdater()
         {
-            AutoUpdaterDotNET.AutoUpdater.RunUpdateAsAdmin = true;
-            AutoUpdaterDotNET.AutoUpdater.AppTitle = StringTable.GetText711();
-            AutoUpdaterDotNET.AutoUpdater.ReportErrors = true;
+            AutoUpdater.RunUpdateAsAdmin = true;
+            AutoUpdater.AppTitle = StringTable.GetText711();
+            AutoUpdater.ReportErrors = true;
             // Blocks the calling thread five seconds before the application exits.
-            AutoUpdaterDotNET.AutoUpdater.ApplicationExitEvent += delegate
+            AutoUpdater.ApplicationExitEvent += delegate
             {
                 System.Threading.Thread.Sleep(5000);
                 Application.Exit();
             };
             // Relative to the working directory, not the executable folder.
-            AutoUpdaterDotNET.AutoUpdater.PersistenceProvider = new AutoUpdaterDotNET.JsonFilePersistenceProvider(System.IO.Path.Combine(Environment.CurrentDirectory, StringTable.GetText712()));
-            AutoUpdaterDotNET.AutoUpdater.Synchronous = true;
+            AutoUpdater.PersistenceProvider = new JsonFilePersistenceProvider(Path.Combine(Environment.CurrentDirectory, StringTable.GetText712()));
+            AutoUpdater.Synchronous = true;
             // frmMain.Instance must already exist when this runs.
-            AutoUpdaterDotNET.AutoUpdater.SetOwner(frmMain.Instance);
-            AutoUpdaterDotNET.AutoUpdater.TopMost = true;
+            AutoUpdater.SetOwner(frmMain.Instance);
+            AutoUpdater.TopMost = true;
         }
     }
 }
