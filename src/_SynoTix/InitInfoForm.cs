@@ -78,7 +78,7 @@ namespace _SynoTix
             try
             {
                 var licenseKey = LicenseStorage.LoadLicenseKey();
-                var credentialsJson = StringConstants.FirstSetting;
+                var credentialsJson = StringConstants.FirestoreCredentials;
                 var serviceAccountKey = JsonConvert.DeserializeObject<ServiceAccountKey>(credentialsJson);
 
                 FirestoreDbBuilder firestoreDbBuilder = new FirestoreDbBuilder

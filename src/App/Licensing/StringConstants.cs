@@ -7,7 +7,7 @@ namespace App.Licensing
     /// </summary>
     internal class StringConstants
     {
-        public static readonly string FirstSetting = StringTable.GetText713();
+        public static readonly string FirestoreCredentials = StringTable.GetText713();
 
         public static readonly string SecondSetting = StringTable.GetText714();
     }
